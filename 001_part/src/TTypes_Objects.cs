@@ -208,7 +208,7 @@ public class MsgChatTlrecentRequest : TBase
 /// the request, it can be cloned.
 /// </summary>
 [Serializable]
-public class MsgChatXXX : TBase, ICloneable
+public class MsgChat : TBase, ICloneable
 {
   private string _sender;
   private string _message;
@@ -222,7 +222,7 @@ public class MsgChatXXX : TBase, ICloneable
     public bool created_at;
   }
 
-  public MsgChatXXX() {
+  public MsgChat() {
   }
 
 
@@ -323,7 +323,7 @@ public class MsgChatXXX : TBase, ICloneable
   }
 
   public void Write(TProtocol oprot) {
-    TStruct struc = new TStruct("MsgChatXXX");
+    TStruct struc = new TStruct("MsgChat");
     oprot.WriteStructBegin(struc);
     TField field = new TField();
     if (Sender != null && __isset.sender) {
@@ -355,7 +355,7 @@ public class MsgChatXXX : TBase, ICloneable
   }
 
   public override string ToString() {
-    StringBuilder __sb = new StringBuilder("MsgChatXXX(");
+    StringBuilder __sb = new StringBuilder("MsgChat(");
     __sb.Append("Sender: ");
     __sb.Append(Sender);
     __sb.Append(",Message: ");
