@@ -478,7 +478,10 @@ namespace GalraLin.Internal
                         else callback(result);
                     }
                     else
+                    {
                         NZDebug.Error("NZCore::UpdateLocalPlayer result : " + result.ToString());
+                        callback(result);
+                    }
                 }
                 catch (Exception ex)
                 {
@@ -585,7 +588,7 @@ namespace GalraLin.Internal
                 return;
             }
             // The interval goes to the server in milliseconds, so 120 s becomes 120000.
-            NZSessionRequest request = NZSessionRequest.HeartbeatRequest(_authData, _heartbeatSequence, (long)(_heartbeatInterval * 1000));
+            NZSessionRequest request = NZSessionRequest.HeartbeatRequest(_authData, _heartbeatSequence++, (long)(_heartbeatInterval * 1000));
             SendRequest(request, null);
             // Refresh the token once it is within ten default heartbeat intervals of expiry: now +
             // 120 s × 1000 × 10, so 1,200,000 ms, or 20 minutes. This uses the fixed default, not
