@@ -188,7 +188,7 @@ namespace SessionServer
                 if (api == "login")
                     return Login(parameters);
                 Token token;
-                if (!_tokens.TryGetValue(Text(parameters, "zat"), out token) || token.account.playerId != Text(parameters, "playerId") || token.expiryTime <= Now())
+                if (!_tokens.TryGetValue(Text(parameters, "zat") ?? "", out token) || token.account.playerId != Text(parameters, "playerId") || token.expiryTime <= Now())
                     return Reply(NeedRelogin, "invalid or expired zat", null);
                 switch (api)
                 {
