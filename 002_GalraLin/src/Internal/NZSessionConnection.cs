@@ -94,7 +94,8 @@ namespace GalraLin.Internal
                 Complete(id, new NZResult(NZResult.NetworkError, ex.Message), null);
                 return;
             }
-            Task.Delay(TimeSpan.FromSeconds(NZCore.instance.sessionTimeoutFromInfodesk)).ContinueWith(_ => Complete(id, new NZResult(NZResult.NetworkError, "session timeout"), null));
+            if (callback != null)
+                Task.Delay(TimeSpan.FromSeconds(NZCore.instance.sessionTimeoutFromInfodesk)).ContinueWith(_ => Complete(id, new NZResult(NZResult.NetworkError, "session timeout"), null));
         }
 
         public void Close()
