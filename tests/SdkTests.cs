@@ -168,6 +168,12 @@ public class SdkTests : IDisposable
         Frames(() => !NZCore.instance.sessionConnection.IsOpen());
         Assert.True(Wait<NZResult>(NZCore.instance.Resume).isSuccess);
         Assert.True(NZCore.instance.sessionConnection.IsOpen());
+
+        NZCore.instance.configuration.appId = "";
+        NZResult refused = Wait<NZResult>(NZCore.instance.Resume);
+        Assert.Equal(NZResult.InvalidParameter, refused.code);
+        Assert.Equal("invalid appId", refused.desc);
+        NZCore.instance.configuration.appId = "app";
     }
 
     [Fact]

@@ -290,7 +290,7 @@ namespace GalraLin.Internal
                     else
                     {
                         if (callback != null)
-                            callback(infodeskResult, null);
+                            callback(infodeskResult, infodeskResult);
                     }
                 });
             });
