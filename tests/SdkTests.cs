@@ -86,6 +86,12 @@ public class SdkTests : IDisposable
         Assert.False(authorized);
         Assert.NotSame(before, NZCore.instance.infodesk);
         Assert.True(NZCore.instance.infodesk.ContainsKey("sdk"));
+
+        // An error reply carries no content.
+        NZCore.instance.configuration.infodeskUrl = "http://127.0.0.1:" + server.httpPort + "/nowhere";
+        result = Start().result;
+        Assert.Equal(NZResult.InvalidParameter, result.code);
+        Assert.Equal("unknown path /nowhere", result.desc);
     }
 
     [Fact]

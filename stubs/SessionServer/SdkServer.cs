@@ -263,7 +263,10 @@ namespace SessionServer
 
         static JsonObject Reply(int status, string desc, JsonObject content)
         {
-            return new JsonObject { ["status"] = status, ["desc"] = desc, ["content"] = content };
+            JsonObject reply = new JsonObject { ["status"] = status, ["desc"] = desc };
+            if (content != null)
+                reply["content"] = content;
+            return reply;
         }
 
         static string Text(JsonObject obj, string key)

@@ -722,7 +722,7 @@ namespace GalraLin.Internal
                         if (!string.IsNullOrEmpty(httpResponse))
                         {
                             Dictionary<string, object> content = NZJson.JsonToObject<Dictionary<string, object>>(httpResponse);
-                            if (content["content"] != null)
+                            if (content.ContainsKey("content") && content["content"] != null)
                                 _infodesk = new NZInfodesk((Dictionary<string, object>)content["content"]);
                             if (content.ContainsKey("status"))
                             {
@@ -756,7 +756,7 @@ namespace GalraLin.Internal
                     if (res && !string.IsNullOrEmpty(text))
                     {
                         Dictionary<string, object> content = NZJson.JsonToObject<Dictionary<string, object>>(text);
-                        if (content["content"] != null)
+                        if (content.ContainsKey("content") && content["content"] != null)
                             _infodesk = new NZInfodesk((Dictionary<string, object>)content["content"]);
                         if (content.ContainsKey("status"))
                         {
